@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds one ray hit: its index, distance and name.
+/// </summary>
+internal struct casthit
+{
+    public int index;
+    public float distance;
+    public string name;
+
+}
